@@ -23,5 +23,5 @@ public class Timer	: MonoBehaviour
 	}
 	public	void	OnGUI	(	)
 	{
-		GUI.Box(new Rect		(	20	,	100	, 50,	20	)	, string.Empty	+	timer.ToString(	"0"	), GuiStyle);	}
+		GUI.Box(new Rect		(	20	,	100	, 50,	20	)	, timer.ToString(	"0"	), GuiStyle);	}
 }
